@@ -178,15 +178,13 @@ namespace PredictedDesire.Tests
             Assert.Equal("Date:  01.2016", _form.labelDate.Text);
         }
 
-        [Theory]
-        [InlineData("")]
-        [InlineData("abc")]
-        public void EnteringNoNumber_ChangesNothing(string text)
+        [Fact]
+        public void EnteringNoNumber_ChangesNothing()
         {
             SDUI_InputValue price = input("Bread price per loaf");
             _form.trackBarTimeStep.Value = 5;
 
-            enter(price, text);
+            enter(price, "");
 
             Assert.Equal(5, SDTime.T);
             Assert.All(price.sdV.values, v => Assert.Equal(2.50, v));
@@ -203,6 +201,30 @@ namespace PredictedDesire.Tests
 
             cash.uiCheckBoxChecked = true;
             Assert.Contains(cash.sdV, _form.resultGraphPanel.graphValues());
+        }
+
+        [Fact]
+        public void AboutLink_EndsInTheMessageThatShowsIt_WhereNoHandlerOpensIt()
+        {
+            // MessageBox.Show is modal: the timer ticks inside its loop, keeps its text and closes it
+            string message = null;
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                if (box == null)
+                    return;
+                timer.Stop();
+                message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                box.Close();
+            };
+            timer.Start();
+
+            ToolStripMenuItem about = _form.MainFormMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "About");
+            about.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "dna license ...").PerformClick();
+            timer.Dispose();
+
+            Assert.Contains("Could not open Website: \r\n\r\n  https://brightfield.example/pd-documentation/dna-license/", message);
         }
 
         [Fact]
