@@ -256,6 +256,7 @@ namespace PredictedDesire
             Cursor = Cursors.WaitCursor;
             String link = "https://downloads.brightfield.example/PD3146v788/SmallBusinessDevSetup.exe";
             OpenWebLink(link);
+            Cursor = Cursors.Default;
         }
 
         private void dynamicApplicationsWebsiteToolStripMenuItem_Click(object sender, EventArgs e)

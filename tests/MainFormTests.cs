@@ -204,7 +204,7 @@ namespace PredictedDesire.Tests
         }
 
         [Fact]
-        public void AboutLink_EndsInTheMessageThatShowsIt_WhereNoHandlerOpensIt()
+        public void AboutLink_EndsInTheMessageThatShowsIt_WhereNoHandlerOpensIt_UpdateLeavesNoWaitCursor()
         {
             // MessageBox.Show is modal: the timer ticks inside its loop, keeps its text and closes it
             string message = null;
@@ -214,7 +214,6 @@ namespace PredictedDesire.Tests
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                 if (box == null)
                     return;
-                timer.Stop();
                 message = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
                 box.Close();
             };
@@ -222,9 +221,14 @@ namespace PredictedDesire.Tests
 
             ToolStripMenuItem about = _form.MainFormMenuStrip.Items.OfType<ToolStripMenuItem>().Single(i => i.Text == "About");
             about.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "dna license ...").PerformClick();
+            Assert.Contains("Could not open Website: \r\n\r\n  https://brightfield.example/pd-documentation/dna-license/", message);
+
+            // no logo's MouseLeave follows a menu click to take back the wait cursor
+            about.DropDownItems.OfType<ToolStripMenuItem>().Single(i => i.Text == "Update...").PerformClick();
             timer.Dispose();
 
-            Assert.Contains("Could not open Website: \r\n\r\n  https://brightfield.example/pd-documentation/dna-license/", message);
+            Assert.Contains("SmallBusinessDevSetup.exe", message);
+            Assert.Equal(Cursors.Default, _form.Cursor);
         }
 
         [Fact]
