@@ -27,14 +27,13 @@ namespace PredictedDesire
         {
             // The name and version come from the running executable, not from the assembly that
             // holds this form.
-            var da = System.Reflection.Assembly.GetEntryAssembly().GetName();
-            var v = da.Version;
+            var assemblyName = System.Reflection.Assembly.GetEntryAssembly().GetName();
 
             this.textInfo.Text =
                 "Manufacturer: \tNorthwind Labs \r\n"
-              + "Application:  \t" + da.Name + " \r\n"
+              + "Application:  \t" + assemblyName.Name + " \r\n"
               + "\r\n"
-              + "Version: \t\t" + da.Version + "  (v2.00) \r\n"
+              + "Version: \t\t" + assemblyName.Version + "  (v2.00) \r\n"
               + "\r\n"
               + "Feedback:  \t( .. @nw_idea | @nw_qs .. ) \r\n"
               + "\r\n"
