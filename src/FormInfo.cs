@@ -62,7 +62,7 @@ namespace PredictedDesire
             this.textInfo = new TextBox();
             this.picboxCymeNix = new PictureBox();
             ((ISupportInitialize)(this.picboxCymeNix)).BeginInit();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.textInfo.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.textInfo.BackColor = Color.FromArgb(20, 16, 40);
             this.textInfo.BorderStyle = BorderStyle.None;
@@ -72,27 +72,27 @@ namespace PredictedDesire
             this.textInfo.Multiline = true;
             this.textInfo.Name = "textInfo";
             this.textInfo.ReadOnly = true;
-            this.textInfo.Size = new Size(0x174, 0xa8);
+            this.textInfo.Size = new Size(372, 168);
             this.textInfo.TabIndex = 1;
             this.textInfo.Text = "\r\n\r\n\r\n\r\n\r\n\r\n\r\n\r\n\r\n\r\n\r\nPredicted Desire (p|d) is (c) 2016 Jon Doe of Northwind Labs.";
             this.picboxCymeNix.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.picboxCymeNix.Image = (Image)resources.GetObject("picboxCymeNix.Image");
-            this.picboxCymeNix.Location = new Point(0x113, 20);
+            this.picboxCymeNix.Location = new Point(275, 20);
             this.picboxCymeNix.Name = "picboxCymeNix";
-            this.picboxCymeNix.Size = new Size(0x60, 0x30);
+            this.picboxCymeNix.Size = new Size(96, 48);
             this.picboxCymeNix.TabIndex = 2;
             this.picboxCymeNix.TabStop = false;
-            base.AutoScaleDimensions = new SizeF(6f, 13f);
-            base.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleDimensions = new SizeF(6f, 13f);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.FromArgb(16, 12, 36);
-            base.ClientSize = new System.Drawing.Size(396, 189);
-            base.Controls.Add(this.picboxCymeNix);
-            base.Controls.Add(this.textInfo);
-            base.Name = "FormInfo";
+            this.ClientSize = new System.Drawing.Size(396, 189);
+            this.Controls.Add(this.picboxCymeNix);
+            this.Controls.Add(this.textInfo);
+            this.Name = "FormInfo";
             this.Text = "About";
             ((ISupportInitialize)(this.picboxCymeNix)).EndInit();
-            base.ResumeLayout(false);
-            base.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }
