@@ -205,8 +205,7 @@ namespace PredictedDesire
         {
             // The wait cursor is kept until MouseLeave sets Default again.
             Cursor = Cursors.WaitCursor;
-            String link = "https://brightfield.example";
-            OpenWebLink(link);
+            OpenWebLink("https://brightfield.example");
         }
 
         private void pictureBoxDynamicIdea_MouseEnter(object sender, EventArgs e)
@@ -226,8 +225,7 @@ namespace PredictedDesire
         private void pictureBoxDynamicIdea_Click(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
-            String link = "https://twitter.com/idea_voting_demo";
-            OpenWebLink(link);
+            OpenWebLink("https://twitter.com/idea_voting_demo");
         }
 
         private void pictureBoxDynamicQS_MouseEnter(object sender, EventArgs e)
@@ -247,15 +245,13 @@ namespace PredictedDesire
         private void pictureBoxDynamicQS_Click(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
-            String link = "https://twitter.com/support_votes_demo";
-            OpenWebLink(link);
+            OpenWebLink("https://twitter.com/support_votes_demo");
         }
 
         private void updatePDToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
-            String link = "https://downloads.brightfield.example/PD3146v788/SmallBusinessDevSetup.exe";
-            OpenWebLink(link);
+            OpenWebLink("https://downloads.brightfield.example/PD3146v788/SmallBusinessDevSetup.exe");
             Cursor = Cursors.Default;
         }
 
