@@ -8,7 +8,7 @@ using System.Diagnostics;
 
 // for SDCEngine  : Engine & Model class
 using SDCEngine;
-// for SD_UIControllerControl
+// for SDUIElements : SDUI_GraphPanel & SDUI_DetailInputPanel
 using SDUIElements;
 
 namespace PredictedDesire
