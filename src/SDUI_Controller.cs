@@ -158,7 +158,7 @@ namespace PredictedDesire
             if ((args != null) && (args.Cancel)) return;
 
             int t_new = SDTime.T + 1;
-            // The time wraps around. With T_min 0 and T_max 10, a step from T 10 gives 11, which
+            // The time wraps around. With T_min 0 and T_max 48, a step from T 48 gives 49, which
             // becomes 0.
             if (t_new > SDTime.T_max) t_new = SDTime.T_min;
             this.setUITime(t_new);
